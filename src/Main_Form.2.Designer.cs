@@ -707,6 +707,7 @@ namespace ADF5610
             this.GenericWriteRegValToWriteTextBox.Text = "0";
             this.GenericWriteRegValToWriteTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.LEGPIOToolTip.SetToolTip(this.GenericWriteRegValToWriteTextBox, resources.GetString("GenericWriteRegValToWriteTextBox.ToolTip"));
+            this.GenericWriteRegValToWriteTextBox.TextChanged += new System.EventHandler(this.GenericWriteRegValToWriteTextBox_TextChanged);
             // 
             // GenericWriteRegValueToWriteLabel
             // 
@@ -783,6 +784,7 @@ namespace ADF5610
             0,
             0,
             0});
+            this.GenericReadRegReadingBox.ValueChanged += new System.EventHandler(this.GenericReadRegReadingBox_ValueChanged);
             // 
             // GenericReadRegReadingRegLabel
             // 
@@ -888,7 +890,7 @@ namespace ADF5610
             this.PartInUseLabel2.Name = "PartInUseLabel2";
             this.PartInUseLabel2.Size = new System.Drawing.Size(68, 26);
             this.PartInUseLabel2.TabIndex = 1;
-            this.PartInUseLabel2.Text = this.NO_PART_SELECTED;
+            this.PartInUseLabel2.Text = NO_PART_SELECTED;
             this.PartInUseLabel2.Click += new System.EventHandler(this.PartInUseLabel2_Click);
             // 
             // PartInUseLabel
@@ -935,7 +937,7 @@ namespace ADF5610
             this.RegisterGroup.Controls.Add(this.WriteR15Button);
             this.RegisterGroup.Controls.Add(this.R15Box);
             this.RegisterGroup.Controls.Add(this.label72);
-            this.RegisterGroup.Controls.Add(this.RALDARENLogo);
+            this.RegisterGroup.Controls.Add(this.ADILogo);
             this.RegisterGroup.Controls.Add(this.label59);
             this.RegisterGroup.Controls.Add(this._0xLabel3);
             this.RegisterGroup.Controls.Add(this.label2);
@@ -1180,6 +1182,7 @@ namespace ADF5610
             this.R5Info.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.R5Info.TabIndex = 41;
             this.R5Info.TabStop = false;
+            this.R5Info.Click += new System.EventHandler(this.R5Info_Click);
         }
     }
 }

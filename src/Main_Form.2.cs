@@ -37,6 +37,10 @@ namespace ADF5610
         private decimal MAX_PART_FREQ = 7300;
         private decimal MIN_PART_FREQ = 3650;
 
+        // Set by IntFracChange and ShowWarnings for WarningsCheck
+        private bool intFracModeChanged = false;
+        private bool ruleWarningShown = false;
+
         ///////////////////////////////////////////////////////////////////// 
         #region  Main_Form Create, Update, Destroy
         //Initialize Main_Form
@@ -56,6 +60,136 @@ namespace ADF5610
             AssignNoWritingWarningText();
             
             FormClosing += new System.Windows.Forms.FormClosingEventHandler(exitEventHandler);
+        }
+
+        /// <summary>
+        /// The five tab pages that need a part; only DeviceSelectionTab stays until one is chosen.
+        /// </summary>
+        private TabPage[] PartTabs()
+        {
+            return new TabPage[] { RFControlsTab, ADFControlsTab, VCOSubsystemTab, SoftwareRampControlsTab, OtherFunctionsTab };
+        }
+
+        private void RemoveControlTabs()
+        {
+            foreach (TabPage page in PartTabs())
+            {
+                TabControls.TabPages.Remove(page);
+            }
+        }
+
+        private void ChangePart(object sender, EventArgs e)
+        {
+            if (!ADF5610.Checked)
+                return;
+
+            if (!addedTabs)
+            {
+                TabControls.TabPages.AddRange(PartTabs());
+                addedTabs = true;
+            }
+
+            PartInUseLabel2.Text = ADF5610_NAME;
+            ADF5610DescriptionTextBox.Text = "ADF5610 board.\r\n\r\n"
+                + "The VCO runs from 3650 MHz to 7300 MHz; the RF output is twice the VCO frequency.\r\n\r\n"
+                + "Registers are written over SPI through an SDP-S controller board. "
+                + "Readbacks need an SDP-B controller board, which uses the SPORT interface.";
+            ConnectDeviceButton.Enabled = true;
+            SDPBSelector.Visible = true;
+            SDPConnectionInfo.Visible = true;
+            log(ADF5610_NAME + " selected.");
+
+            BuildRegisters();
+        }
+
+        private string GetSelectedPartName()
+        {
+            if (ADF5610.Checked)
+                return ADF5610_NAME;
+            return NO_PART_SELECTED;
+        }
+
+        /// <summary>
+        /// Selects the default item of every ComboBox: the one that keeps the part in normal
+        /// operation (blocks enabled, nothing forced, no test mode), else the first.
+        /// </summary>
+        private void InitializeMenus()
+        {
+            // Register 1
+            GPODriverOnBox.SelectedIndex = 0;
+            VCOOnBox.SelectedIndex = 0;
+            RefBuffOnBox.SelectedIndex = 0;
+            CPOnBox.SelectedIndex = 0;
+            PFDOnBox.SelectedIndex = 0;
+            BiasOnBox.SelectedIndex = 0;
+            ResetCP_SPIBox.SelectedIndex = 1;
+            ResetCEPinBox.SelectedIndex = 0;
+            // Register 6
+            AutoClkConfBox.SelectedIndex = 0;
+            SDEnBox.SelectedIndex = 0;
+            AutoseedBox.SelectedIndex = 1;
+            BypassFracBox.SelectedIndex = 0;
+            SeedBox.SelectedIndex = 0;
+            // Register 7
+            OneTryRelockBox.SelectedIndex = 0;
+            LDDigTimerBox.SelectedIndex = 0;
+            LDWindowDurBox.SelectedIndex = 0;
+            LDModeBox.SelectedIndex = 0;
+            InternalLDEnBox.SelectedIndex = 1;
+            LDWindCountBox.SelectedIndex = 0;
+            // Register 8
+            HFRefBox.SelectedIndex = 0;
+            _8GHzDiv2Box.SelectedIndex = 0;
+            VCOBuffPresEnBox.SelectedIndex = 1;
+            GPOPadEnBox.SelectedIndex = 1;
+            VCOBuffEnBox.SelectedIndex = 1;
+            RefBuffEnBox.SelectedIndex = 1;
+            PDEnBox.SelectedIndex = 1;
+            CPEnBox.SelectedIndex = 1;
+            BiasEnBox.SelectedIndex = 1;
+            // Register 9
+            OffsetDownEn.SelectedIndex = 0;
+            OffsetUpEn.SelectedIndex = 0;
+            // Register 10
+            FSM_VSPI_SelBox.SelectedIndex = 0;
+            VSPITrigBox.SelectedIndex = 0;
+            AutocalDisableBox.SelectedIndex = 0;
+            ForceCurveBox.SelectedIndex = 0;
+            VTuneResBox.SelectedIndex = 0;
+            // Register 11
+            DivPulseWidthBox.SelectedIndex = 0;
+            ForceCPMidBox.SelectedIndex = 0;
+            ForceCPDnBox.SelectedIndex = 0;
+            ForceCPUpBox.SelectedIndex = 0;
+            CSPModeBox.SelectedIndex = 0;
+            PDDnEnBox.SelectedIndex = 1;
+            PDUpEnBox.SelectedIndex = 1;
+            // Register 15
+            NFETBox.SelectedIndex = 0;
+            PFETBox.SelectedIndex = 0;
+            LDODriverBox.SelectedIndex = 0;
+            AutomuxBox.SelectedIndex = 0;
+            GPOTestDataBox.SelectedIndex = 0;
+            GPOSelBox.SelectedIndex = 1;
+            // VCO registers: calibration off, divider powered and undivided, VCO enabled
+            CalBox.SelectedIndex = 0;
+            PDDivBox.SelectedIndex = 1;
+            DivOutPBox.SelectedIndex = 0;
+            VCOBiasBox.SelectedIndex = 0;
+            RFOutPowerBox.SelectedIndex = 0;
+            VCOEnBox.SelectedIndex = 0;
+            RFDivBox.SelectedIndex = 7;
+            // Step size unit: MHz keeps the VCO box's step at its value
+            ADF_UseOtherxHzBox.SelectedIndex = 4;
+        }
+
+        /// <summary>
+        /// Releases the SDP board when the form closes.
+        /// </summary>
+        private void exitEventHandler(object sender, FormClosingEventArgs e)
+        {
+            if (sdp != null)
+                sdp.Unlock();
         }
 
         protected void AssignReadBackWarningText()
@@ -666,6 +800,71 @@ namespace ADF5610
 
 
 
+        /// <summary>
+        /// Greatest common divisor by Euclid's algorithm.
+        /// </summary>
+        private decimal GCD(decimal a, decimal b)
+        {
+            while (b != 0)
+            {
+                decimal remainder = a % b;
+                a = b;
+                b = remainder;
+            }
+            return a;
+        }
+
+        /// <summary>
+        /// Shows IntFracNWarningIcon when this build's INT/FRAC mode differs from that of the
+        /// registers before it (an NFRAC of 0 is INT mode), since every register must then be written.
+        /// </summary>
+        private void IntFracChange()
+        {
+            bool previousIntMode = (Rprevious[4] == 0);
+            intFracModeChanged = (GetIsIntMode() != previousIntMode);
+            if (intFracModeChanged)
+            {
+                WarningTooltip.SetToolTip(IntFracNWarningIcon, "The part changes between INT and FRAC mode: all registers must be written (Write All)!");
+                IntFracNWarningIcon.Visible = true;
+            }
+        }
+
+        /// <summary>
+        /// Sets the icons whose tooltips state a rule of the register settings.
+        /// </summary>
+        private void ShowWarnings()
+        {
+            bool isIntMode = GetIsIntMode();
+            bool anyOffsetEnabled = (OffsetUpEn.SelectedIndex == 1) || (OffsetDownEn.SelectedIndex == 1);
+
+            bool cpGainsDiffer = (ChargePumpUpGainBox.Value != ChargePumpDnGainBox.Value);
+            bool offsetWrong = isIntMode ? (OffsetMagBox.Value != 0) : (OffsetMagBox.Value == 0);
+            bool offsetUpDownWrong = isIntMode ? anyOffsetEnabled : !anyOffsetEnabled;
+            bool vcoCannotBeDisabled = (VCOEnBox.SelectedIndex == 1) && (InternalLDEnBox.SelectedIndex == 0)
+                && (OneTryRelockBox.SelectedIndex == 0) && (AutocalDisableBox.SelectedIndex == 0);
+
+            CPGainWarningBox.Visible = cpGainsDiffer;
+            OffsetWarningBox.Visible = offsetWrong;
+            OffsetUpDownWarning.Visible = offsetUpDownWrong;
+            VCOEnWarningBox.Visible = vcoCannotBeDisabled;
+            ruleWarningShown = cpGainsDiffer || offsetWrong || offsetUpDownWrong || vcoCannotBeDisabled;
+        }
+
+        /// <summary>
+        /// WarningsPanel shows while any calculation or rule warning icon is set. Visible reads false
+        /// for an icon whose tab is not shown, so the marks the checks leave are read instead: each
+        /// calculation check colours its box with ERROR_COLOR while its icon shows.
+        /// </summary>
+        private void WarningsCheck()
+        {
+            WarningsPanel.Visible = (ADF_VCOFreqBox.BackColor == ERROR_COLOR)
+                || (ADF_NINTBox.BackColor == ERROR_COLOR)
+                || (ADF_NFRACBox.BackColor == ERROR_COLOR)
+                || (RefFreqBox.BackColor == ERROR_COLOR)
+                || intFracModeChanged
+                || ruleWarningShown;
+        }
+
         public void CallVCOR0Update(object sender, EventArgs e)
         {
             VCORegister0Update();
@@ -718,6 +917,27 @@ namespace ADF5610
 
         ///////////////////////////////////////////////////////////////////// 
         #region Code to Connect/Disconnect from SDP-Box
+        private void ConnectDeviceButton_Click(object sender, EventArgs e)
+        {
+            ConnectingLabel.Visible = true;
+            ConnectingLabel.Refresh();
+            if (SDPBSelector.Checked)
+                Connect_SDPB();
+            else
+                Connect_SDPS();
+            ConnectingLabel.Visible = false;
+        }
+
+        /// <summary>
+        /// Appends a time-stamped line to the event log and scrolls to it.
+        /// </summary>
+        private void log(string message)
+        {
+            EventLog.AppendText("\r\n" + DateTime.Now.ToString("HH:mm:ss") + "  " + message);
+            EventLog.SelectionStart = EventLog.TextLength;
+            EventLog.ScrollToCaret();
+        }
+
         public void Connect_SDPB()
         {
             log("Attempting SDP connection...");

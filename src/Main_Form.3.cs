@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
 using System.IO;
@@ -20,6 +21,38 @@ namespace ADF5610
 
         #region Writing Individual Registers
         // ============================================ Writing Individual Registers ============================================ //
+        public void WriteR15Button_Click(System.Object sender, System.EventArgs e)
+        {
+            log("Writing R15 (0x0Fh)...");
+            WriteToDevice(Reg[15], 15);
+            R15Box.BackColor = SystemColors.Control;
+            UpdateGreenBackgroundNote();
+        }
+
+        public void WriteR12Button_Click(System.Object sender, System.EventArgs e)
+        {
+            log("Writing R12 (0x0Ch)...");
+            WriteToDevice(Reg[12], 12);
+            R12Box.BackColor = SystemColors.Control;
+            UpdateGreenBackgroundNote();
+        }
+
+        public void WriteR11Button_Click(System.Object sender, System.EventArgs e)
+        {
+            log("Writing R11 (0x0Bh)...");
+            WriteToDevice(Reg[11], 11);
+            R11Box.BackColor = SystemColors.Control;
+            UpdateGreenBackgroundNote();
+        }
+
+        public void WriteR10Button_Click(System.Object sender, System.EventArgs e)
+        {
+            log("Writing R10 (0x0Ah)...");
+            WriteToDevice(Reg[10], 10);
+            R10Box.BackColor = SystemColors.Control;
+            UpdateGreenBackgroundNote();
+        }
+
         public void WriteR9Button_Click(System.Object sender, System.EventArgs e)
         {
             // Each single-register handler writes the value already held in Reg. It then resets
@@ -101,6 +134,55 @@ namespace ADF5610
             WriteToDevice(Reg[0], 0);
             R0Box.BackColor = SystemColors.Control;
             UpdateGreenBackgroundNote();
+        }
+
+        /// <summary>
+        /// Loads VCO R0 into the VCO data of R5 and writes R5, which passes it on to the VCO.
+        /// </summary>
+        public void WriteVCOR0Button_Click(System.Object sender, System.EventArgs e)
+        {
+            log("Writing VCO R0 through R5...");
+            VCORegister0Update();
+            WriteToDevice(Reg[5], 5);
+            VCOR0Box.BackColor = SystemColors.ControlLight;
+            R5Box.BackColor = SystemColors.Control;
+            UpdateGreenBackgroundNote();
+        }
+
+        /// <summary>
+        /// Loads VCO R1 into the VCO data of R5 and writes R5, which passes it on to the VCO.
+        /// </summary>
+        public void WriteVCOR1Button_Click(System.Object sender, System.EventArgs e)
+        {
+            log("Writing VCO R1 through R5...");
+            VCORegister1Update();
+            WriteToDevice(Reg[5], 5);
+            VCOR1Box.BackColor = SystemColors.ControlLight;
+            R5Box.BackColor = SystemColors.Control;
+            UpdateGreenBackgroundNote();
+        }
+
+        /// <summary>
+        /// Loads VCO R2 into the VCO data of R5 and writes R5, which passes it on to the VCO.
+        /// </summary>
+        public void WriteVCOR2Button_Click(System.Object sender, System.EventArgs e)
+        {
+            log("Writing VCO R2 through R5...");
+            VCORegister2Update();
+            WriteToDevice(Reg[5], 5);
+            VCOR2Box.BackColor = SystemColors.ControlLight;
+            R5Box.BackColor = SystemColors.Control;
+            UpdateGreenBackgroundNote();
+        }
+
+        /// <summary>
+        /// GreenBackgroundNoteLabel shows while any register box is still green.
+        /// </summary>
+        private void UpdateGreenBackgroundNote()
+        {
+            TextBox[] registerBoxes = { R0Box, R1Box, R2Box, R3Box, R4Box, R5Box, R6Box, R7Box, R8Box, R9Box,
+                R10Box, R11Box, R12Box, R15Box, VCOR0Box, VCOR1Box, VCOR2Box };
+            GreenBackgroundNoteLabel.Visible = registerBoxes.Any(box => box.BackColor == Color.LightGreen);
         }
         #endregion
 
@@ -415,6 +497,18 @@ namespace ADF5610
 
             log(IntOrFracMode);
             log("Writing frequency values into part...");
+
+            // Same order as Write All: INT mode ends on R3, FRAC mode on R4
+            if (IntMode)
+            {
+                WriteR4Button_Click(null, null);
+                WriteR3Button_Click(null, null);
+            }
+            else
+            {
+                WriteR3Button_Click(null, null);
+                WriteR4Button_Click(null, null);
+            }
         }
         #endregion
         #endregion
@@ -425,7 +519,7 @@ namespace ADF5610
         {
             try
             {
-                this.sdp.configQuiet(SdpConnector.SDP_I2C, quietParam);
+                sdp.configQuiet(SdpConnector.SDP_I2C, quietParam);
             }
             catch (Exception e1)
             {
@@ -446,7 +540,7 @@ namespace ADF5610
         {
             try
             {
-                this.sdp.configNormal(SdpConnector.SDP_I2C, quietParam);
+                sdp.configNormal(SdpConnector.SDP_I2C, quietParam);
             }
             catch (Exception e1)
             {
@@ -461,12 +555,50 @@ namespace ADF5610
             }
         }
 
+        /// <summary>
+        /// The 32-bit write frame: data from bit 8, register address from bit 3.
+        /// </summary>
+        private uint EncodeDataForTransmission(uint reg, uint data)
+        {
+            return (data << 8) | (reg << 3);
+        }
+
+        private void WriteToDevice(uint data, uint reg)
+        {
+            WriteArrayToDevice(new uint[] { EncodeDataForTransmission(reg, data) }, true);
+        }
+
+        /// <summary>
+        /// Sends the words in one transfer through the open session: SPORT on an SDP-B, SPI on an
+        /// SDP-S. With no board connected the failure is logged, as ReadRegister does.
+        /// </summary>
+        private void WriteArrayToDevice(uint[] words, bool logEachWord)
+        {
+            try
+            {
+                if (sport_session != null)
+                    sport_session.writeU32(words, words.Length);
+                else
+                    session.writeU32(words, words.Length);
+
+                if (logEachWord)
+                {
+                    foreach (uint word in words)
+                        log("Sent 0x" + word.ToString("X8"));
+                }
+            }
+            catch
+            {
+                log("Problem writing to the part. Is SDP connected?");
+            }
+        }
+
         private void FlashSDPLEDButton_Click(object sender, System.EventArgs e)
         {
             // The LED flash is requested only when protocol is set.
             if (protocol)
             {
-                this.sdp.flashLed1();
+                sdp.flashLed1();
             }
         }
 

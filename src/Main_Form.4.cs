@@ -391,8 +391,9 @@ namespace ADF5610
             // Raw frame: data in bits 8 and up, register address from bit 3. Register 5 with data
             // 0x1234 gives 0x123400 | 0x28 = 0x123428. Data bits above bit 23 are shifted out of
             // the 32-bit word.
+            // The SPI session is open only on an SDP-S; an SDP-B has had the word by SPORT above.
             SPIToWrite[0] = (data << 8) | (regToWrite << 3);
-            session.writeReadU32(SPIToWrite, 1, ref SPIToRead);
+            session?.writeReadU32(SPIToWrite, 1, ref SPIToRead);
         }
 
         private void GenericSubbandReadbutton_Click(object sender, EventArgs e)
@@ -857,8 +858,151 @@ namespace ADF5610
             BuildRegisters();
         }
 
-        private void saveConfigurationToolStripMenuItem_Click(object sender, EventArgs e)
+        private void SaveConfigurationStripMenuItem_Click(object sender, EventArgs e)
         {
+            // The settings of TabControls, not of the form: EventLog is multi-line and
+            // LoadControls could not read it back.
+            if (GetSelectedPartName() != NO_PART_SELECTED)
+            {
+                SaveConfigurationDialog.FileName = GetSelectedPartName() + "_Configuration_v" + version + ".txt";
+                if (SaveConfigurationDialog.ShowDialog() == DialogResult.OK)
+                {
+                    File.WriteAllText(SaveConfigurationDialog.FileName, "");
+                    SaveControls_Checkboxes(TabControls, ref SaveConfigurationDialog);
+                    SaveControls_EverythingElse(TabControls, ref SaveConfigurationDialog);
+                    log("Configuration saved to " + SaveConfigurationDialog.FileName);
+                }
+            }
+            else
+            {
+                MessageBox.Show("Select a part first!");
+            }
+        }
+
+        private void LoadConfigurationStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (GetSelectedPartName() != NO_PART_SELECTED)
+            {
+                if (LoadConfigurationDialog.ShowDialog() == DialogResult.OK)
+                {
+                    LoadControls(TabControls, File.ReadAllLines(LoadConfigurationDialog.FileName));
+                    BuildRegisters();
+                    log("Configuration loaded from " + LoadConfigurationDialog.FileName);
+                }
+            }
+            else
+            {
+                MessageBox.Show("Select a part first!");
+            }
+        }
+
+        private void dumpRawHexValueswithRegisterNumberToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (GetSelectedPartName() != NO_PART_SELECTED)
+            {
+                SaveFileDialog dumpFileDialog = new SaveFileDialog();
+                dumpFileDialog.Filter = "txt files (*.txt)|*.txt|All files (*.*)|*.*";
+                dumpFileDialog.Title = "Dump raw hex register values to a file";
+                dumpFileDialog.FileName = GetSelectedPartName() + "_Registers_v" + version + ".txt";
+                if (dumpFileDialog.ShowDialog() == DialogResult.OK)
+                {
+                    DumpRegisters(dumpFileDialog.FileName);
+                    log("Register values dumped to " + dumpFileDialog.FileName);
+                }
+                dumpFileDialog.Dispose();
+            }
+            else
+            {
+                MessageBox.Show("Select a part first!");
+            }
+        }
+
+        /// <summary>
+        /// One line per register that BuildRegisters fills, in ascending order: R0 to R12, R15,
+        /// then VCO R0 to R2, each with its hex value.
+        /// </summary>
+        private void DumpRegisters(string fileName)
+        {
+            int[] builtRegisters = { 0, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12, 15 };
+            File.WriteAllText(fileName, "");
+            foreach (int n in builtRegisters)
+                File.AppendAllText(fileName, string.Format("R{0}\t{1:X}\r\n", n, Reg[n]));
+            for (int n = 0; n < 3; n++)
+                File.AppendAllText(fileName, string.Format("VCO R{0}\t{1:X}\r\n", n, VCOReg[n]));
+        }
+
+        private void resetToDefaultValuesToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            InitializeMenus();
+            BuildRegisters();
+            log("Reset to default values.");
+        }
+
+        private void enableDBTooltipToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            enableDBTooltipToolStripMenuItem.Checked = !enableDBTooltipToolStripMenuItem.Checked;
+            DBTooltip.Active = enableDBTooltipToolStripMenuItem.Checked;
+        }
+
+        private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show(ADF5610_NAME + " evaluation software\r\n\r\nVersion " + version + " (" + version_date + ")",
+                "About", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            log("Exiting...");
+            Close();
+        }
+
+        /// <summary>
+        /// Opens a page in the default browser; where none can be opened, it is logged.
+        /// </summary>
+        private void OpenLink(string url)
+        {
+            try
+            {
+                System.Diagnostics.Process.Start(url);
+                log("Opened " + url);
+            }
+            catch
+            {
+                log("No browser found to open " + url);
+            }
+        }
+
+        private void websiteStripMenuItem_Click(object sender, EventArgs e)
+        {
+            OpenLink("https://www.analog.com/en/products/adf5610.html");
+        }
+
+        private void operatingGuideToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            OpenLink("https://www.analog.com/media/en/technical-documentation/data-sheets/ADF5610.pdf");
+        }
+
+        private void ADIsimPLLLink_Click(object sender, EventArgs e)
+        {
+            OpenLink("https://www.analog.com/en/design-center/design-tools-and-calculators/adisimpll.html");
+        }
+
+        private void EngineerZoneLink_Click(object sender, EventArgs e)
+        {
+            OpenLink("https://ez.analog.com/rf");
+        }
+
+        /// <summary>
+        /// The generic write takes a hex value of at most FFFFFF, as GenericWriteRegValWarningIcon says.
+        /// </summary>
+        private void GenericWriteRegValToWriteTextBox_TextChanged(object sender, EventArgs e)
+        {
+            uint value;
+            bool valueGood = UInt32.TryParse(GenericWriteRegValToWriteTextBox.Text, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out value)
+                && value <= 0xFFFFFF;
+            GenericWriteRegValToWriteTextBox.BackColor = valueGood ? SystemColors.Window : ERROR_COLOR;
+            GenericWriteRegValWarningIcon.Visible = !valueGood;
+            SetGenericWrite(valueGood);
         }
 
 
@@ -893,6 +1037,7 @@ namespace ADF5610
                 ADFRegister0GroupBox.Visible = true;
                 ChipIDBox.Visible = true;
                 ReadAnyRegGroupBox.Visible = true;
+                ADFReadbacksGroupBox.Visible = true;
             }
             
         }
