@@ -410,6 +410,15 @@ namespace ADF5610
                 // carries the read value.
                 WriteToDevice(readbackRegToSelect, readbackRegisterAddressBits);
 
+                // An SDP-B opens no SPI session: register 16 is read over SPORT, as the readbacks do.
+                if (session == null)
+                {
+                    int Reg16Value = ReadRegister(16, "Subband");
+                    if (Reg16Value != -1)
+                        GenericSubbandValReadTextBox.Text = Convert.ToString(Reg16Value);
+                    return;
+                }
+
                 SPItoWrite[0] = (readbackRegToSelect << 8) | (readbackRegisterAddressBits << 3);
                 session.writeReadU32(SPItoWrite, 1, ref SPItoRead);
                 // The reply is shifted right by 7 and masked to 24 bits, so raw bits 7 to 30

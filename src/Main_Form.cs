@@ -31,9 +31,9 @@ namespace ADF5610
         private IGpio g_session = null;
 
         /// <summary>
-        /// Being a bool, this can name only two board types; a third would need a different type.
+        /// True once a connect method has connected an SDP board (SDP-B or SDP-S); false before.
         /// </summary>
-        private bool protocol = true; //  Sets to true = SDP-B   false = SDP-S
+        private bool protocol = false;
 
         // ADF register calculations
         private decimal ADF_NFRACVal;       // NFRAC register value

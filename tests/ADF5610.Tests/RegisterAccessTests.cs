@@ -111,6 +111,24 @@ namespace ADF5610.Tests
         }
 
         [Fact]
+        public void TheSubbandIsReadOverSportOnAnSdpb()
+        {
+            Ui.Run(() =>
+            {
+                Main_Form form = FormAccess.ChosenPart();
+                form.Connect(sdpB: true);
+                form.Get<NumericUpDown>("GenericWriteRegSelectedRegBox").Value = 16;
+                form.Get<TextBox>("GenericWriteRegValToWriteTextBox").Text = "1A5";
+                form.Press("GenericRegWriteButton_Click");
+
+                form.Press("GenericSubbandReadbutton_Click");
+
+                Assert.Equal("421", form.Get<TextBox>("GenericSubbandValReadTextBox").Text);
+                Assert.Contains("Read value: 0x1a5", form.Get<TextBox>("EventLog").Text);
+            });
+        }
+
+        [Fact]
         public void AValueThatIsNotHexOrAbove24BitsDisablesTheGenericWrite()
         {
             Ui.Run(() =>
@@ -139,6 +157,19 @@ namespace ADF5610.Tests
                 form.Press("GenericRegWriteButton_Click");
 
                 Assert.Contains("Problem writing to the part. Is SDP connected?", form.Get<TextBox>("EventLog").Text);
+            });
+        }
+
+        [Fact]
+        public void FlashSdpLedBeforeConnectingFlashesNothing()
+        {
+            Ui.Run(() =>
+            {
+                Main_Form form = FormAccess.ChosenPart();
+
+                string output = Board.Output(() => form.Press("FlashSDPLEDButton_Click"));
+
+                Assert.DoesNotContain("SDP: LED flashed", output);
             });
         }
 
