@@ -334,7 +334,7 @@ namespace ADF5610
                 // The UInt32 casts truncate toward zero. Example: a 5010 VCO, 50 PFD and prescaler
                 // 2 give N = 50.1, NINT 50 and NFRAC = trunc(0.1 * 2^24) = 1677721.
                 ADF_NFRACVal = (decimal)(UInt32)(((double)ADF_N - (double)ADF_NINTVal) * Math.Pow(2, 24));
-                ADF_residue = ADF_N - (ADF_NINTVal + ADF_NFRACVal);
+                ADF_residue = ADF_N - (ADF_NINTVal + ADF_NFRACVal / (decimal)Math.Pow(2, 24));
                 ADF_gcd = GCD(pfdf * 1000000, ADF_VCOFreqBox.Increment * 1000000);
 
                 // NumericUpDown.Value throws ArgumentOutOfRangeException outside Minimum..Maximum,

@@ -849,8 +849,8 @@ namespace ADF5610
 
                 // The exchange runs between configNormal and configQuiet.
                 this.configNormal(SdpConnector.SDP_I2C, 3);
-                this.sport_session.writeReadU32(rdCmds, 1, ref data);
-                this.configQuiet(SdpConnector.SDP_I2C, 3);
+                try { this.sport_session.writeReadU32(rdCmds, 1, ref data); }
+                finally { this.configQuiet(SdpConnector.SDP_I2C, 3); }
                 // Only the low 24 bits are kept, so a reply of 0xFF00012C reads back as 0x12C.
                 data[0] = data[0] & 0x00FFFFFF;
                 log("Read value: 0x" + Convert.ToString((long)data[0], 16));
@@ -1098,6 +1098,7 @@ namespace ADF5610
                 ADF_NFRACBox.Enabled = false;
                 ADF_VCOFreqBox.Enabled = true;
 
+                ADF_VCOFreqBox.ValueChanged -= new EventHandler(ADF_VCOFreqBox_ValueChanged);
                 ADF_VCOFreqBox.ValueChanged += new EventHandler(ADF_VCOFreqBox_ValueChanged);
 
                 ADF_VCOFreqBox.Visible = true;

@@ -59,7 +59,7 @@ namespace ADF5610
             bool refGood = CheckRefFreqCalulationGood(PFDfreq);
 
             CheckIntFracNGood(NValue);
-            return true;
+            return refGood;
         }
 
         private bool CheckCalculationAutomaticModeGood(decimal RFout, decimal PFDFreq, decimal prescalerCoeff, decimal NValue)
@@ -509,6 +509,7 @@ namespace ADF5610
                     MessageBox.Show("Invalid Stop Frequency input!\n\nEnter numeric values only.\n\nValue reset to default.", "Invalid input", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     SweepStopBox.Text = "5010";
                     SweepStartFrequency_MHz = SweepStopFrequency_MHz + 1;
+                    SweepActive = false;
                 }
 
                 // Stop is clamped to at most 7300 and start to at least 3650, whatever part is
@@ -523,6 +524,7 @@ namespace ADF5610
                     MessageBox.Show("Invalid Start Frequency input!\n\nEnter numeric values only.\n\nValue reset to default.", "Invalid input", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     SweepStartBox.Text = "5000";
                     SweepStartFrequency_MHz = SweepStopFrequency_MHz + 1;
+                    SweepActive = false;
                 }
 
                 if (SweepStartFrequency_MHz < 3650) { SweepStartFrequency_MHz = 3650; SweepStartBox.Text = 3650.ToString(); }
@@ -536,6 +538,7 @@ namespace ADF5610
                     MessageBox.Show("Invalid Spacing input!\n\nEnter numeric values only.\n\nValue reset to default.", "Invalid input", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     SweepSpacingBox.Text = "1";
                     SweepStartFrequency_MHz = SweepStopFrequency_MHz + 1;
+                    SweepActive = false;
                 }
 
                 try
@@ -547,6 +550,7 @@ namespace ADF5610
                     MessageBox.Show("Invalid Delay input!\n\nEnter numeric values only.\n\nValue reset to default.", "Invalid input", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     SweepDelayBox.Text = "100";
                     SweepStartFrequency_MHz = SweepStopFrequency_MHz + 1;
+                    SweepActive = false;
                 }
 
                 last_frequency = SweepStartFrequency_MHz;

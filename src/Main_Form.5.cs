@@ -72,9 +72,8 @@ namespace ADF5610
                 // Returning here ends the program without ever showing a form.
                 return;
             }
-            // The instance built above is used only to read its size; this separate instance is
-            // the one shown.
-            Application.Run(new Main_Form());
+            // The instance built above, whose size was just checked, is the one shown.
+            Application.Run(mainForm);
         }
     }
 }

@@ -40,6 +40,10 @@ namespace ADF5610.Tests
                 Assert.Equal(5050, form.Get<NumericUpDown>("ADF_VCOFreqBox").Value);
                 Assert.Equal("5050.00000000", form.Get<TextBox>("ADF_VCOFreqTextBox").Text);
                 Assert.Equal("800000", form.Get<TextBox>("R4Box").Text);
+
+                // A PFD above 350 MHz blocks the frequency writes
+                form.Get<NumericUpDown>("RefFreqBox").Value = 400;
+                Assert.False(form.Get<Button>("WriteAllButton").Enabled);
             });
         }
 

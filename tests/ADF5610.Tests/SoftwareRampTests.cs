@@ -41,7 +41,7 @@ namespace ADF5610.Tests
         }
 
         [Fact]
-        public void ANonNumericDelayIsResetWithAMessageAndNothingIsSwept()
+        public void ANonNumericDelayOrStopIsResetWithAMessageAndNothingIsSwept()
         {
             Ui.Run(() =>
             {
@@ -53,6 +53,16 @@ namespace ADF5610.Tests
 
                 Assert.Equal(new[] { "Invalid input" }, messages);
                 Assert.Equal("100", form.Get<TextBox>("SweepDelayBox").Text);
+                Assert.Empty(Board.Writes(output, "SPI"));
+
+                // A non-numeric stop with the start above the default stop
+                form.Get<TextBox>("SweepStartBox").Text = "5020";
+                form.Get<TextBox>("SweepStopBox").Text = "end";
+                form.Get<TextBox>("SweepSpacingBox").Text = "1000";
+                messages = MessageBoxes.Answer(() => output = Board.Output(() => form.Get<Button>("SweepStartButton").PerformClick()));
+
+                Assert.Equal(new[] { "Invalid input" }, messages);
+                Assert.Equal("5010", form.Get<TextBox>("SweepStopBox").Text);
                 Assert.Empty(Board.Writes(output, "SPI"));
             });
         }
