@@ -740,6 +740,7 @@ namespace ADF5610
             {
                 MessageBox.Show("Invalid Stop Frequency input!\n\nEnter numeric values only.\n\nValue reset to default.", "Invalid input", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 HopFBBox.Text = "5100";
+                FB_MHz = 5100;
             }
             if (FB_MHz > 7300) { FB_MHz = 7300; HopFBBox.Text = 7300.ToString(); }
 
@@ -751,6 +752,7 @@ namespace ADF5610
             {
                 MessageBox.Show("Invalid Delay input!\n\nEnter numeric values only.\n\nValue reset to default.", "Invalid input", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 HopDelayBox.Text = "100";
+                HopDelay_ms = 100;
             }
 
             CurrentFrequency_MHz = FA_MHz; // Start with FA, i.e., the inital Frequency in the sweep

@@ -74,23 +74,28 @@ namespace ADF5610.Tests
             {
                 Main_Form form = ConnectedOnRampTab();
                 form.Get<TextBox>("HopFABox").Text = "5000";
-                form.Get<TextBox>("HopFBBox").Text = "5100";
                 form.Get<TextBox>("HopDelayBox").Text = "20";
 
-                string output;
-                using (Timer stop = new Timer { Interval = 600 })
+                foreach (string fb in new[] { "5100", "fb" })
                 {
-                    stop.Tick += (s, e) => form.Get<Button>("HopStopButton").PerformClick();
-                    stop.Start();
-                    output = Board.Output(() => form.Get<Button>("HopStartButton").PerformClick());
-                }
+                    // A non-numeric FB is reset to the default 5100 with a message, and the hop uses it
+                    form.Get<TextBox>("HopFBBox").Text = fb;
+                    string output = null;
+                    using (Timer stop = new Timer { Interval = 600 })
+                    {
+                        stop.Tick += (s, e) => form.Get<Button>("HopStopButton").PerformClick();
+                        stop.Start();
+                        MessageBoxes.Answer(() => output = Board.Output(() => form.Get<Button>("HopStartButton").PerformClick()));
+                    }
 
-                // NINT 50 at FA and 51 at FB, written in turn after the full write at FA
-                uint[] nint = Board.Writes(output, "SPI").Where(w => w.Item1 == 3).Select(w => w.Item2).ToArray();
-                Assert.True(nint.Length >= 4);
-                for (int i = 1; i < nint.Length; i++)
-                    Assert.Equal(i % 2 == 1 ? 51u : 50u, nint[i]);
-                Assert.True(form.Get<Button>("HopStartButton").Enabled);
+                    // NINT 50 at FA and 51 at FB, written in turn after the full write at FA
+                    uint[] nint = Board.Writes(output, "SPI").Where(w => w.Item1 == 3).Select(w => w.Item2).ToArray();
+                    Assert.True(nint.Length >= 4);
+                    for (int i = 1; i < nint.Length; i++)
+                        Assert.Equal(i % 2 == 1 ? 51u : 50u, nint[i]);
+                    Assert.Equal("5100", form.Get<TextBox>("HopFBBox").Text);
+                    Assert.True(form.Get<Button>("HopStartButton").Enabled);
+                }
             });
         }
     }
