@@ -16,7 +16,7 @@ namespace ADF5610
         /// Builds register panels; most selections call CallBuildRegisters, but Register 1's
         /// on-bits use another handler.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeADFControlsTab()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Main_Form));
             this.DBTooltip.SetToolTip(this.GenericSubbandReadbutton, "Read Subband value");

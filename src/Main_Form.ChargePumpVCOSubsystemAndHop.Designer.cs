@@ -8,7 +8,7 @@ namespace ADF5610
 {
     partial class Main_Form
     {
-        private void InitializeComponentPart4()
+        private void InitializeChargePumpVCOSubsystemAndHop()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ADF5610.Main_Form));
             this.ReadChipIDTextBox.Margin = new System.Windows.Forms.Padding(8, 8, 8, 8);

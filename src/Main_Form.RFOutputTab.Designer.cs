@@ -17,7 +17,7 @@ namespace ADF5610
         /// calculation, actual output, reference and presets) and the ADF Controls tab page with
         /// its subband readback box.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeRFOutputTab()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Main_Form));
             // 

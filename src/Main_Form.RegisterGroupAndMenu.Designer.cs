@@ -3,7 +3,7 @@ namespace ADF5610
     public partial class Main_Form
     {
 
-        private void InitializeComponentPart6()
+        private void InitializeRegisterGroupAndMenu()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Main_Form));
             // 

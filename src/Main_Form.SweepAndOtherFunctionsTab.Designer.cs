@@ -3,7 +3,7 @@ namespace ADF5610
     partial class Main_Form
     {
 
-        private void InitializeComponentPart5()
+        private void InitializeSweepAndOtherFunctionsTab()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Main_Form));
             // 

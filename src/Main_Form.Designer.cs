@@ -16,8 +16,8 @@ namespace ADF5610
     #region Windows Form Designer generated code
 
     /// <summary>
-    /// Instantiates every control before InitializeComponentPart2 through InitializeComponentPart6
-    /// run.
+    /// Instantiates every control before InitializeRFOutputTab through
+    /// InitializeRegisterGroupAndMenu run.
     /// </summary>
     private void InitializeComponent()
     {
@@ -1091,11 +1091,11 @@ namespace ADF5610
       this.RFControlsTab.Size = new System.Drawing.Size(2070, 1131);
       this.RFControlsTab.TabIndex = 8;
       this.RFControlsTab.Text = "RF Output Controls";
-      InitializeComponentPart2();
-      InitializeComponentPart3();
-      InitializeComponentPart4();
-      InitializeComponentPart5();
-      InitializeComponentPart6();
+      InitializeRFOutputTab();
+      InitializeADFControlsTab();
+      InitializeChargePumpVCOSubsystemAndHop();
+      InitializeSweepAndOtherFunctionsTab();
+      InitializeRegisterGroupAndMenu();
     }
 
     #endregion
