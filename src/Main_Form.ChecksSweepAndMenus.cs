@@ -19,9 +19,9 @@ namespace ADF5610
             string partName = GetSelectedPartName();
             if (partName == ADF5610_NAME)
             {
-                if (vcoFreqVal < 3650M || vcoFreqVal > 7300M)
+                if (vcoFreqVal < MIN_FREQ_ADF5610 || vcoFreqVal > MAX_FREQ_ADF5610)
                 {
-                    WarningTooltip.SetToolTip(ADF_RFWarningIcon, string.Format("VCO output MUST be between between {0} and {1} inclusive for {2}! Updates to registers are disabled until output is valid!", 3650M, 7300M, ADF5610_NAME));
+                    WarningTooltip.SetToolTip(ADF_RFWarningIcon, string.Format("VCO output MUST be between between {0} and {1} inclusive for {2}! Updates to registers are disabled until output is valid!", MIN_FREQ_ADF5610, MAX_FREQ_ADF5610, ADF5610_NAME));
                     ADF_RFWarningIcon.Visible = true;
                     ADF_VCOFreqBox.BackColor = ERROR_COLOR;
                     ADF_VCOFreqTextBox.BackColor = ERROR_COLOR;
@@ -40,10 +40,10 @@ namespace ADF5610
         private bool CheckNFracValueGood(decimal NFracVal)
         {
             // NFrac is a 24-bit field, and 16777215 is 2^24 − 1.
-            if (NFracVal < 0 | NFracVal > 16777215)
+            if (NFracVal < NFRAC_VAL_MIN | NFracVal > NFRAC_VAL_MAX)
             {
                 WarningTooltip.SetToolTip(ADF_NFRAC_WarningIcon, string.Format("Integer division ratio MUST be between between {0} and {1} in FRAC mode "
-                    + "inclusive! Updates to registers are disabled until Nint is valid!", 20M, 524283M));
+                    + "inclusive! Updates to registers are disabled until Nint is valid!", NINT_VAL_MIN_FRAC_MODE, NINT_VAL_MAX_FRAC_MODE));
                 ADF_NFRAC_WarningIcon.Visible = true;
                 ADF_NFRACBox.BackColor = ERROR_COLOR;
                 ADF_NFRACBox.BackColor = ERROR_COLOR;
@@ -414,7 +414,7 @@ namespace ADF5610
                 if (session == null)
                 {
                     int Reg16Value = ReadRegister(16, "Subband");
-                    if (Reg16Value != -1)
+                    if (Reg16Value != READBACK_FAILED)
                         GenericSubbandValReadTextBox.Text = Convert.ToString(Reg16Value);
                     return;
                 }

@@ -756,7 +756,7 @@ namespace ADF5610
         private void ReadbackRegistersButton_Click(object sender, EventArgs e)
         {
             int Reg16Value = ReadRegister(16, "VCO Band & VCO Busy");
-            if (Reg16Value != -1)
+            if (Reg16Value != READBACK_FAILED)
             {
                 RawReg16ValTextBox.Text = "0x" + Convert.ToString(Reg16Value, 16);
                 // Bits 0-7 are the VCO band and bit 8 is busy. For example, 0x1A5 gives band 165
@@ -777,7 +777,7 @@ namespace ADF5610
             }
 
             int Reg17Value = ReadRegister(17, "SAR Errors");
-            if (Reg17Value != -1)
+            if (Reg17Value != READBACK_FAILED)
             {
                 RawReg17ValTextBox.Text = "0x" + Convert.ToString(Reg17Value, 16);
                 // Bits 0-18 are the magnitude (524287 = 2^19 - 1) and bit 19 is the sign. For
@@ -792,7 +792,7 @@ namespace ADF5610
             }
 
             int Reg18Value = ReadRegister(18, "GPO & LD");
-            if (Reg18Value != -1)
+            if (Reg18Value != READBACK_FAILED)
             {
                 RawReg18ValTextBox.Text = "0x" + Convert.ToString(Reg18Value, 16);
                 // Bit 0 is GPO and bit 1 is lock detect. For example, 0x2 shows GPO 0, locked.
@@ -818,7 +818,7 @@ namespace ADF5610
 
 
             int Reg19Value = ReadRegister(19, "BIST Timer");
-            if (Reg19Value != -1)
+            if (Reg19Value != READBACK_FAILED)
             {
                 RawReg19ValTextBox.Text = "0x" + Convert.ToString(Reg19Value, 16);
                 // Only bits 0-16 are shown (131071 = 2^17 - 1).
@@ -858,14 +858,14 @@ namespace ADF5610
             catch
             {
                 log("Problem with readback. Is SDP connected?");
-                return -1;
+                return READBACK_FAILED;
             }
             return (int)data[0];
         }
         private void ReadChipIDButton_Click(object sender, EventArgs e)
         {
             int IDValue = ReadRegister(0, "Chip ID");
-            if (IDValue != -1)
+            if (IDValue != READBACK_FAILED)
             {
                 ReadChipIDTextBox.Text = "0x" + Convert.ToString(IDValue, 16);
             }
@@ -875,7 +875,7 @@ namespace ADF5610
         {
             int RegisterToRead = (int)GenericReadRegReadingBox.Value;
             int returnValue = ReadRegister(RegisterToRead, "");
-            if (returnValue != -1)
+            if (returnValue != READBACK_FAILED)
             {
                 GenericRegReadTextBox.Text = "0x" + Convert.ToString(returnValue, 16);
                 GenericRegReadDecimalTextBox.Text = Convert.ToString(returnValue);
@@ -1143,11 +1143,11 @@ namespace ADF5610
             bool IntMode = GetIsIntMode();
             if (IntMode)
             {
-                if (NIntValue < 16M || NIntValue > 524287M)
+                if (NIntValue < NINT_VAL_MIN_INT_MODE || NIntValue > NINT_VAL_MAX_INT_MODE)
                 {
                     WarningTooltip.SetToolTip(ADF_NINT_WarningIcon,
                                 string.Format("Integer division ratio MUST be between between {0} and {1} in INT mode inclusive! Updates to registers are disabled until Nint is valid!",
-                                16M, 524287M));
+                                NINT_VAL_MIN_INT_MODE, NINT_VAL_MAX_INT_MODE));
                     ADF_NINT_WarningIcon.Visible = true;
                     ADF_NINTBox.BackColor = ERROR_COLOR;
                     return false;
@@ -1161,11 +1161,11 @@ namespace ADF5610
             }
             else
             {
-                if (NIntValue < 20M || NIntValue > 524283M)
+                if (NIntValue < NINT_VAL_MIN_FRAC_MODE || NIntValue > NINT_VAL_MAX_FRAC_MODE)
                 {
                     WarningTooltip.SetToolTip(ADF_NINT_WarningIcon,
                                 string.Format("Integer division ratio MUST be between between {0} and {1} in FRAC mode inclusive! Updates to registers are disabled until Nint is valid!",
-                                20M, 524283M));
+                                NINT_VAL_MIN_FRAC_MODE, NINT_VAL_MAX_FRAC_MODE));
                     ADF_NINT_WarningIcon.Visible = true;
                     ADF_NINTBox.BackColor = ERROR_COLOR;
                     return false;
