@@ -77,7 +77,7 @@ namespace ADF5610
             decimal nVal = RFout / (PFDFreq * prescalerCoeff);
             // The cast to uint truncates toward zero, so for a positive N this keeps only the
             // integer part (50 for 50.1).
-            decimal NInt = (decimal)((uint)nVal);
+            decimal NInt = (uint)nVal;
             decimal NFrac = 0;
             if (!intFormatSelected)
             {
@@ -85,7 +85,7 @@ namespace ADF5610
                 // the 24-bit NFrac. With N = 50.1 this gives 0.1 × 16777216 = 1677721.6, so NFrac
                 // is 1677721. The maths runs in double, so decimal precision beyond double is lost
                 // here.
-                NFrac = (decimal)((uint)(((double)nVal - (double)NInt) * Math.Pow(2, 24)));
+                NFrac = (uint)(((double)nVal - (double)NInt) * Math.Pow(2, 24));
             }
 
             bool nFracGood = CheckNFracValueGood(NFrac);
@@ -107,7 +107,6 @@ namespace ADF5610
         /// </summary>
         private bool CheckIntFracNGood(decimal NValue)
         {
-            bool intFormatSelected = GetIsIntMode();
             IntFracNWarningIcon.Visible = false;
             return true;
         }
@@ -593,7 +592,7 @@ namespace ADF5610
 
                         // Update Progressbar
                         percentage = (int)((SweepStartFrequency_MHz - last_frequency) / (SweepStopFrequency_MHz - last_frequency) * 100);
-                        percentage = percentage > 100 ? (int)100 : percentage;
+                        percentage = percentage > 100 ? 100 : percentage;
                         SweepProgress.Value = percentage;
                         SweepPercentage.Text = percentage.ToString() + "%";
 
@@ -653,7 +652,7 @@ namespace ADF5610
 
                         // Update Progressbar
                         percentage = (int)((SweepStartFrequency_MHz - last_frequency) / (SweepStopFrequency_MHz - last_frequency) * 100);
-                        percentage = percentage > 100 ? (int)100 : percentage;
+                        percentage = percentage > 100 ? 100 : percentage;
                         // In ramp-down both differences are negative, so the ratio is positive.
                         // The clamp keeps rounding from pushing it below zero.
                         percentage = percentage < 0 ? 0 : percentage;
@@ -1177,8 +1176,7 @@ namespace ADF5610
                 SaveFileDialog saveFileDialog1 = new SaveFileDialog();
                 saveFileDialog1.Filter = "txt files (*.txt)|*.txt|All files (*.*)|*.*";
                 saveFileDialog1.Title = "Save Event log messages to a file";
-                string SelectedPart = GetSelectedPartName();
-                saveFileDialog1.FileName = (SelectedPart + "_LogMessages_v" + version + ".txt");
+                saveFileDialog1.FileName = GetSelectedPartName() + "_LogMessages_v" + version + ".txt";
                 if (saveFileDialog1.ShowDialog() == DialogResult.OK)
                 {
                     // Truncates the file first, so the appends below never add to an earlier log.

@@ -198,7 +198,7 @@ namespace ADF5610
 
             //Setting initial register R1 to reset digital portion of device
             //  -> Address: 1 (0x001); Data: 2 (0x002)
-            InitReg[1] = Convert.ToUInt32(2);
+            InitReg[1] = 2;
             RawRegVal = InitReg[1].ToString("X");
             log("Writing R1... " + RawRegVal);
             this.WriteToDevice(InitReg[1], 1);
@@ -210,7 +210,7 @@ namespace ADF5610
             System.Windows.Forms.Application.DoEvents();
 
             //Leaving R1 and writing to R2 to remove reset
-            InitReg[2] = Convert.ToUInt32(1);
+            InitReg[2] = 1;
             RawRegVal = InitReg[2].ToString("X");
             log("Writing R2... " + RawRegVal);
             this.WriteToDevice(InitReg[2], 2);
@@ -222,7 +222,7 @@ namespace ADF5610
             //  -> Address: 3 (0x003); Data: 50 (0x032)
             //  INT Mode (N-Int: value of 50)  
             //  Default value
-            InitReg[3] = Convert.ToUInt32(50);
+            InitReg[3] = 50;
             RawRegVal = InitReg[3].ToString("X");
             log("Writing R3... " + RawRegVal);
             this.WriteToDevice(InitReg[3], 3);
@@ -233,7 +233,7 @@ namespace ADF5610
             //R5 (VCO R0)
             //  -> Address: 5 (0x005); Data: 912 (0x390)
             //  Sets VCO R0 virtual register. Will be killed by the next step due to the indirect addressing nature of the SPI Bus - init this virtual reg automatically.
-            InitReg[5] = Convert.ToUInt32(912);
+            InitReg[5] = 912;
             RawRegVal = InitReg[5].ToString("X");
             log("Writing R5... " + RawRegVal);
             this.WriteToDevice(InitReg[5], 5);
@@ -246,7 +246,7 @@ namespace ADF5610
             //  Sets VCO Address 0 register address to VCO R0.
             //  Ramp contol disabled, Deviation set to 0.
             //  Start/Stop 5ms delay, Negative sampler pulse sign, 4us sampler delay, no dwell.
-            InitReg[5] = Convert.ToUInt32(16264);
+            InitReg[5] = 16264;
             RawRegVal = InitReg[5].ToString("X");
             log("Writing R5... " + RawRegVal);
             this.WriteToDevice(InitReg[5], 5);
@@ -257,7 +257,7 @@ namespace ADF5610
             //R5 (Close VCO Address)
             //  -> Address: 5 (0x005); Data: 0 (0x000)
             //  Bringing address back to 0 as per datasheet recommendation.
-            InitReg[5] = Convert.ToUInt32(0);
+            InitReg[5] = 0;
             RawRegVal = InitReg[5].ToString("X");
             log("Writing R5... " + RawRegVal);
             this.WriteToDevice(InitReg[5], 5);
@@ -267,7 +267,7 @@ namespace ADF5610
 
             //R6 (VCO R1)
             //  -> Address: 6 (0x006); Data: 3962 (0xF7A)
-            InitReg[6] = Convert.ToUInt32(3962);
+            InitReg[6] = 3962;
             RawRegVal = InitReg[6].ToString("X");
             log("Writing R6... " + RawRegVal);
             this.WriteToDevice(InitReg[6], 6);
@@ -277,7 +277,7 @@ namespace ADF5610
 
             //R7 (VCO R2)
             //  -> Address: 7 (0x007); Data: 8525 (0x213D)
-            InitReg[7] = Convert.ToUInt32(8525);
+            InitReg[7] = 8525;
             RawRegVal = InitReg[7].ToString("X");
             log("Writing R7... " + RawRegVal);
             this.WriteToDevice(InitReg[7], 7);
@@ -287,7 +287,7 @@ namespace ADF5610
 
             //R8 (Start/Stop)
             //  -> Address: 8 (0x008); Data: 638719 (0x9C03F)
-            InitReg[8] = Convert.ToUInt32(638719);
+            InitReg[8] = 638719;
             RawRegVal = InitReg[8].ToString("X");
             log("Writing R8... " + RawRegVal);
             this.WriteToDevice(InitReg[8], 8);
@@ -297,7 +297,7 @@ namespace ADF5610
 
             //R9 (UpDn dev, step)
             //  -> Address: 9 (0x009); Data: 5914623 (0x5A67FF)
-            InitReg[9] = Convert.ToUInt32(5914623);
+            InitReg[9] = 5914623;
             RawRegVal = InitReg[9].ToString("X");
             log("Writing R9... " + RawRegVal);
             this.WriteToDevice(InitReg[9], 9);
@@ -309,7 +309,7 @@ namespace ADF5610
             //  -> Address: 10 (0x00A); Data: 8263 (0x2047)
             //  Sigma Dealt Enabled, Phase Resync disabled, UnSignedMod enabled, Reference Doubler 1x, R-div 1, PFD inv enabled
             //  GPO Mode Standard GPO, LD Precision Auto, LD on prescaler out
-            InitReg[10] = Convert.ToUInt32(8263);
+            InitReg[10] = 8263;
             RawRegVal = InitReg[10].ToString("X");
             log("Writing R10... " + RawRegVal);
             this.WriteToDevice(InitReg[10], 10);
@@ -320,7 +320,7 @@ namespace ADF5610
             //R11 (Lock Detect & Charge Pump Currnt Offset)
             //  -> Address: 11 (0x00B); Data: 491617 (0x780C1)
             //  LD Count 1024, Output is clamped to CP Offset, Cycle Slip Reduction disabled, CP off disabled, CPOut set to 1mA
-            InitReg[11] = Convert.ToUInt32(491617);
+            InitReg[11] = 491617;
             RawRegVal = InitReg[11].ToString("X");
             log("Writing R11... " + RawRegVal);
             this.WriteToDevice(InitReg[11], 11);
@@ -331,7 +331,7 @@ namespace ADF5610
             //R12 (Charge Pump (Phase Det) Up/Dn Gains)
             //  -> Address: 12 (0x00C); Data: 0 (0x000)
             //  CPDown set to 19.63uA ; CPUp set to 19.63uA
-            InitReg[12] = Convert.ToUInt32(0);
+            InitReg[12] = 0;
             RawRegVal = InitReg[12].ToString("X");
             log("Writing R12... " + RawRegVal);
             this.WriteToDevice(InitReg[12], 12);
@@ -342,7 +342,7 @@ namespace ADF5610
             //R15 (Diff Power Bias Control)
             //  -> Address: 15 (0x00F); Data: 1 (0x001)
             //  VCO Power Level set to 0 ; Freq Doubler disabled, Transformer Termination 50; Singnal Path Auxilliary Current 8x
-            InitReg[15] = Convert.ToUInt32(1);
+            InitReg[15] = 1;
             RawRegVal = InitReg[15].ToString("X");
             log("Writing R15... " + RawRegVal);
             this.WriteToDevice(InitReg[15], 15);
@@ -352,7 +352,7 @@ namespace ADF5610
 
             //R4 (Main Trigger + Data Field (Initializes part to boot and lock at 13.300GHz)
             //  -> Address: 4 (0x004); Data: 309640 (0x4B808) - Initialized from thee values loaded initially in R3, R5-R12 and R15.
-            InitReg[4] = Convert.ToUInt32(309640);
+            InitReg[4] = 309640;
             RawRegVal = InitReg[4].ToString("X");
             log("Writing R4... " + RawRegVal);
             this.WriteToDevice(InitReg[4], 4);
@@ -673,10 +673,9 @@ namespace ADF5610
                 if (contents[i] != null)
                 {
                     string[] Words = contents[i].Split('.', ' ', ':');
-                    Control c = new Control();
                     // Each non-null line must split into at least three tokens, because this
                     // lookup sits outside the try.
-                    c = GetControlByName(Words[2], ctrl);
+                    Control c = GetControlByName(Words[2], ctrl);
 
                     // A value with one decimal point splits in two. "1.5" arrives as Words[5] =
                     // "1" and Words[6] = "5" and is joined back here. Values containing spaces,
@@ -704,8 +703,6 @@ namespace ADF5610
                         // here too and is logged the same way.
                         log("Control " + Words[2] + " not found. Probably removed. Continuing...");
                     }
-
-                    c = null;
                 }
             }
         }
@@ -729,8 +726,7 @@ namespace ADF5610
                 {
                     if (chBox.Controls.Count > 0)
                     {
-                        Control T = new Control();
-                        T = GetControlByName(Name, chBox);
+                        Control T = GetControlByName(Name, chBox);
                         if (T != null) return (T);
                     }
                 }
@@ -928,7 +924,7 @@ namespace ADF5610
 
         private void UpdateChargePumpDnSettings()
         {
-            double tmpVoltage = Convert.ToDouble(20.0 * (double)ChargePumpDnGainBox.Value);
+            double tmpVoltage = 20.0 * (double)ChargePumpDnGainBox.Value;
             ChargePumpDnGainNumberLabel.Text = tmpVoltage.ToString("0.##");
             double tmpCurrent = tmpVoltage / (2.0 * Math.PI);
             ChargePumpDnCurrentGainNumberLabel.Text = tmpCurrent.ToString("0.##");
@@ -1047,7 +1043,7 @@ namespace ADF5610
             InitializeMenus();
             // BuildRegisters is called explicitly because in manual mode the frequency box's
             // ValueChanged handler is detached.
-            ADF_VCOFreqBox.Value = Convert.ToDecimal(10000);
+            ADF_VCOFreqBox.Value = 10000;
 
             BuildRegisters();
         }
@@ -1055,7 +1051,7 @@ namespace ADF5610
         private void C070_PresetPanel8GHzButton_Click(object sender, EventArgs e)
         {
             InitializeMenus();
-            ADF_VCOFreqBox.Value = Convert.ToDecimal(8000);
+            ADF_VCOFreqBox.Value = 8000;
 
             BuildRegisters();
         }
@@ -1080,7 +1076,6 @@ namespace ADF5610
         /// </summary>
         private void UpdateIntFracModeAutomaticManualMode()
         {
-            GetIsIntMode();
             if (ADF_ManualRadio.Checked == true)
             {
                 ADF_NINTBox.Enabled = true;

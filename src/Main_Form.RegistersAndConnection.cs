@@ -216,7 +216,6 @@ namespace ADF5610
         /// </summary>
         private void CheckWritingAllowedOfFreqValues(bool canUpdateRegs)
         {
-            bool isIntMode = GetIsIntMode();
             if (!canUpdateRegs)
             {
                 WriteR3Button.Enabled = false;
@@ -330,10 +329,10 @@ namespace ADF5610
                 // Example: a 5000 VCO, 50 PFD and prescaler 2 give N = 50, so NINT is 50 and NFRAC
                 // is 0.
                 ADF_N = ADF_VCOout / (pfdf * _8ghz_div2);
-                ADF_NINTVal = (decimal)(UInt32)(ADF_N);
+                ADF_NINTVal = (UInt32)ADF_N;
                 // The UInt32 casts truncate toward zero. Example: a 5010 VCO, 50 PFD and prescaler
                 // 2 give N = 50.1, NINT 50 and NFRAC = trunc(0.1 * 2^24) = 1677721.
-                ADF_NFRACVal = (decimal)(UInt32)(((double)ADF_N - (double)ADF_NINTVal) * Math.Pow(2, 24));
+                ADF_NFRACVal = (UInt32)(((double)ADF_N - (double)ADF_NINTVal) * Math.Pow(2, 24));
                 ADF_residue = ADF_N - (ADF_NINTVal + ADF_NFRACVal / (decimal)Math.Pow(2, 24));
                 ADF_gcd = GCD(pfdf * 1000000, ADF_VCOFreqBox.Increment * 1000000);
 
@@ -342,11 +341,11 @@ namespace ADF5610
                 // decides whether the clamped values reach the registers.
                 if (ADF_NINTVal < ADF_NINTBox.Minimum) ADF_NINTBox.Value = ADF_NINTBox.Minimum;
                 else if (ADF_NINTVal > ADF_NINTBox.Maximum) ADF_NINTBox.Value = ADF_NINTBox.Maximum;
-                else ADF_NINTBox.Value = (decimal)(UInt32)(ADF_NINTVal);
+                else ADF_NINTBox.Value = ADF_NINTVal;
 
                 if (ADF_NFRACVal < ADF_NFRACBox.Minimum) ADF_NFRACBox.Value = ADF_NFRACBox.Minimum;
                 else if (ADF_NFRACVal > ADF_NFRACBox.Maximum) ADF_NFRACBox.Value = ADF_NFRACBox.Maximum;
-                else ADF_NFRACBox.Value = (decimal)(UInt32)(ADF_NFRACVal);
+                else ADF_NFRACBox.Value = ADF_NFRACVal;
 
                 canUpdateRegs = CheckCalculationAutomaticModeGood(ADF_VCOout, pfdf, _8ghz_div2, ADF_N);
             }
@@ -688,10 +687,9 @@ namespace ADF5610
             // Calculations below use VCO Frequency (ADF_VCOFreqBox.Value) so put calculations above this comment
 
             // Update the LD Window, the min VCO Freq, Max VCO Freq, min N
-            double LDValue = 0;
             // This starts from the window shown by the previous pass. Both branches below replace
             // it, except when the fractional-mode try block fails.
-            LDValue = Convert.ToDouble(LDWindowDisplayBox.Text);
+            double LDValue = Convert.ToDouble(LDWindowDisplayBox.Text);
 
             double offMag = 0;
             // Each gain step is 20 µA. A 7-bit gain of 127 gives 2.54 mA.
@@ -892,7 +890,7 @@ namespace ADF5610
             VCODataBox.Value = 0x00;
             // Passing through 0 makes ValueChanged fire even when the new data equals the old,
             // unless that data is 0.
-            VCODataBox.Value = (int)VCOReg[0]; 
+            VCODataBox.Value = VCOReg[0]; 
         }
 
         private void VCORegister1Update()
@@ -901,7 +899,7 @@ namespace ADF5610
             VCOIDBox.Value = 0x00;
             VCORegAddrBox.Value = 0x01;
             VCODataBox.Value = 0x00;
-            VCODataBox.Value = (int)VCOReg[1];
+            VCODataBox.Value = VCOReg[1];
         }
 
         private void VCORegister2Update()
@@ -910,7 +908,7 @@ namespace ADF5610
             VCOIDBox.Value = 0x00;
             VCORegAddrBox.Value = 0x02;
             VCODataBox.Value = 0x00;
-            VCODataBox.Value = (int)VCOReg[2];
+            VCODataBox.Value = VCOReg[2];
         }
 
         #endregion
