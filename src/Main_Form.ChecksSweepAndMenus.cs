@@ -56,7 +56,7 @@ namespace ADF5610
 
         private bool CheckCalculationManualModeGood(decimal NintVal, decimal NFracVal, decimal PFDfreq, decimal prescalerCoeff, decimal NValue)
         {
-            bool refGood = CheckRefFreqCalulationGood(PFDfreq);
+            bool refGood = CheckRefFreqCalculationGood(PFDfreq);
 
             CheckIntFracNGood(NValue);
             return refGood;
@@ -68,7 +68,7 @@ namespace ADF5610
             // below. So NFrac is computed only when the box already holds a nonzero value.
             bool intFormatSelected = GetIsIntMode();
             bool vcoOutputGood = CheckVCOOutputLimitGood(RFout);
-            bool refGood = CheckRefFreqCalulationGood(PFDFreq);
+            bool refGood = CheckRefFreqCalculationGood(PFDFreq);
 
             CheckIntFracNGood(NValue);
 
@@ -229,48 +229,48 @@ namespace ADF5610
             }
             ADF_StepSizePanel.Visible = false;
             ADF_StepSizeButton.Text = "VCO Step size";
-            Button temp = sender as Button;
-            if (temp == ADF_StepSize200kHzButton)
+            Button clickedButton = sender as Button;
+            if (clickedButton == ADF_StepSize200kHzButton)
             {
                 // Increments are in the box's MHz units: the 200 kHz button sets 0.2.
                 ADF_VCOFreqBox.Increment = 00.2M;
             }
-            else if (temp == ADF_StepSize480kHzButton)
+            else if (clickedButton == ADF_StepSize480kHzButton)
             {
                 ADF_VCOFreqBox.Increment = 00.48M;
             }
-            else if (temp == ADF_StepSize960kHzButton)
+            else if (clickedButton == ADF_StepSize960kHzButton)
             {
                 ADF_VCOFreqBox.Increment = 00.96M;
             }
-            else if (temp == ADF_StepSize125MHzButton)
+            else if (clickedButton == ADF_StepSize125MHzButton)
             {
                 ADF_VCOFreqBox.Increment = 001.25M;
             }
-            else if (temp == ADF_StepSize16MHzButton)
+            else if (clickedButton == ADF_StepSize16MHzButton)
             {
                 ADF_VCOFreqBox.Increment = 001.6M;
             }
-            else if (temp == ADF_StepSize192MHzButton)
+            else if (clickedButton == ADF_StepSize192MHzButton)
             {
                 ADF_VCOFreqBox.Increment = 001.92M;
             }
-            else if (temp == ADF_StepSize384MHzButton)
+            else if (clickedButton == ADF_StepSize384MHzButton)
             {
                 ADF_VCOFreqBox.Increment = 003.84M;
             }
-            else if (temp == ADF_StepSize5MHzButton)
+            else if (clickedButton == ADF_StepSize5MHzButton)
             {
                 ADF_VCOFreqBox.Increment = 005M;
             }
-            else if (temp == ADF_StepSize10MHzButton)
+            else if (clickedButton == ADF_StepSize10MHzButton)
             {
                 ADF_VCOFreqBox.Increment = 010M;
             }
 
-            // temp is null if the sender is not a Button, so this handler must be wired only to
-            // buttons. Any unlisted button is still made bold without changing the increment.
-            temp.Font = new Font(temp.Font, FontStyle.Bold);
+            // clickedButton is null if the sender is not a Button, so this handler must be wired only
+            // to buttons. Any unlisted button is still made bold without changing the increment.
+            clickedButton.Font = new Font(clickedButton.Font, FontStyle.Bold);
         }
 
         private void ADF_StepSizeOtherBox_KeyUp(object sender, KeyEventArgs e)

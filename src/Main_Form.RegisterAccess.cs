@@ -595,8 +595,8 @@ namespace ADF5610
 
         private void FlashSDPLEDButton_Click(object sender, System.EventArgs e)
         {
-            // The LED flash is requested only when protocol is set.
-            if (protocol)
+            // The LED flash is requested only when boardConnected is set.
+            if (boardConnected)
             {
                 sdp.flashLed1();
             }
@@ -611,18 +611,18 @@ namespace ADF5610
         /// </summary>
         private void SaveControls_Checkboxes(Control ctrl, ref SaveFileDialog savefile)
         {
-            foreach (Control chBox in ctrl.Controls)
+            foreach (Control childControl in ctrl.Controls)
             {
-                if (chBox is CheckBox)
+                if (childControl is CheckBox)
                 {
-                    File.AppendAllText(savefile.FileName, "CheckBox: " + chBox.Name +
-                    ".Checked = " + ((CheckBox)chBox).Checked.ToString() + "\r\n");
+                    File.AppendAllText(savefile.FileName, "CheckBox: " + childControl.Name +
+                    ".Checked = " + ((CheckBox)childControl).Checked.ToString() + "\r\n");
                 }
                 else
                 {
-                    if (chBox.Controls.Count > 0)
+                    if (childControl.Controls.Count > 0)
                     {
-                        SaveControls_Checkboxes(chBox, ref savefile);
+                        SaveControls_Checkboxes(childControl, ref savefile);
                     }
                 }
             }
@@ -630,32 +630,32 @@ namespace ADF5610
 
         private void SaveControls_EverythingElse(Control ctrl, ref SaveFileDialog savefile)
         {
-            foreach (Control chBox in ctrl.Controls)
+            foreach (Control childControl in ctrl.Controls)
             {
                 // One line per control in the "Type: Name.Property = Value" form that LoadControls
                 // parses. A combo box saves its index, not its text.
-                if (chBox is TextBox || chBox is RadioButton || chBox is NumericUpDown || chBox is ComboBox)
+                if (childControl is TextBox || childControl is RadioButton || childControl is NumericUpDown || childControl is ComboBox)
                 {
                     // These three text boxes are skipped when saving.
-                    if (chBox is TextBox && chBox.Name != "ADF5610DescriptionTextBox" && chBox.Name != "RampInformationTextBox" && chBox.Name != "GPOTextBox")
-                        File.AppendAllText(savefile.FileName, "TextBox: " + chBox.Name +
-                        ".Text = " + ((TextBox)chBox).Text + "\r\n");
-                    if (chBox is RadioButton)
-                        File.AppendAllText(savefile.FileName, "RadioButton: " + chBox.Name +
-                        ".Checked = " + ((RadioButton)chBox).Checked.ToString() + "\r\n");
-                    if (chBox is NumericUpDown)
-                        File.AppendAllText(savefile.FileName, "NumericUpDown: " + chBox.Name +
-                        ".Value = " + ((NumericUpDown)chBox).Value + "\r\n");
+                    if (childControl is TextBox && childControl.Name != "ADF5610DescriptionTextBox" && childControl.Name != "RampInformationTextBox" && childControl.Name != "GPOTextBox")
+                        File.AppendAllText(savefile.FileName, "TextBox: " + childControl.Name +
+                        ".Text = " + ((TextBox)childControl).Text + "\r\n");
+                    if (childControl is RadioButton)
+                        File.AppendAllText(savefile.FileName, "RadioButton: " + childControl.Name +
+                        ".Checked = " + ((RadioButton)childControl).Checked.ToString() + "\r\n");
+                    if (childControl is NumericUpDown)
+                        File.AppendAllText(savefile.FileName, "NumericUpDown: " + childControl.Name +
+                        ".Value = " + ((NumericUpDown)childControl).Value + "\r\n");
 
-                    if (chBox is ComboBox)
-                        File.AppendAllText(savefile.FileName, "ComboBox: " + chBox.Name +
-                        ".SelectedIndex = " + ((ComboBox)chBox).SelectedIndex + "\r\n");
+                    if (childControl is ComboBox)
+                        File.AppendAllText(savefile.FileName, "ComboBox: " + childControl.Name +
+                        ".SelectedIndex = " + ((ComboBox)childControl).SelectedIndex + "\r\n");
                 }
                 else
                 {
-                    if (chBox.Controls.Count > 0)
+                    if (childControl.Controls.Count > 0)
                     {
-                        SaveControls_EverythingElse(chBox, ref savefile);
+                        SaveControls_EverythingElse(childControl, ref savefile);
                     }
                 }
             }
@@ -713,21 +713,21 @@ namespace ADF5610
         /// </summary>
         private Control GetControlByName(string Name, Control ctrl)
         {
-            foreach (Control chBox in ctrl.Controls)
+            foreach (Control childControl in ctrl.Controls)
             {
-                if (chBox is TextBox || chBox is CheckBox || chBox is NumericUpDown || chBox is RadioButton || chBox is ComboBox)
+                if (childControl is TextBox || childControl is CheckBox || childControl is NumericUpDown || childControl is RadioButton || childControl is ComboBox)
                 {
-                    if (chBox.Name == Name)
+                    if (childControl.Name == Name)
                     {
-                        return chBox;
+                        return childControl;
                     }
                 }
                 else
                 {
-                    if (chBox.Controls.Count > 0)
+                    if (childControl.Controls.Count > 0)
                     {
-                        Control T = GetControlByName(Name, chBox);
-                        if (T != null) return (T);
+                        Control found = GetControlByName(Name, childControl);
+                        if (found != null) return (found);
                     }
                 }
             }
@@ -1005,7 +1005,7 @@ namespace ADF5610
  
         }
 
-        private bool CheckRefFreqCalulationGood(decimal PFDFreqTmp)
+        private bool CheckRefFreqCalculationGood(decimal PFDFreqTmp)
         {
             // Values above 350 are flagged; exactly 350 passes.
             if (PFDFreqTmp > 350M)

@@ -996,7 +996,7 @@ namespace ADF5610
 
                 DeviceConnectionStatus.Text = "SDP-B board Connected. Using " + SdpConnector.CONNECTOR_A.ToString();
                 DeviceConnectionStatus.ForeColor = System.Drawing.Color.Green;
-                protocol = true;  // Connection successful, set to true
+                boardConnected = true;  // Connection successful, set to true
                 log("SDP-B connected.");
 
                 // Bit 0x20 is an output driven high, and the other seven bits (0xDF) are inputs.
@@ -1089,7 +1089,7 @@ namespace ADF5610
 
                 DeviceConnectionStatus.Text = "SDP board connected. Using " + sdp.ID1Connector.ToString();
                 DeviceConnectionStatus.ForeColor = Color.Green;
-                protocol = true;  // Connection successful, set to true
+                boardConnected = true;  // Connection successful, set to true
                 log("SDP connected.");
 
                 // This opens a 32-bit SPI session on CS1 at 500 kHz. No GPIO or reset pulse is set

@@ -33,7 +33,7 @@ namespace ADF5610
         /// <summary>
         /// True once a connect method has connected an SDP board (SDP-B or SDP-S); false before.
         /// </summary>
-        private bool protocol = false;
+        private bool boardConnected = false;
 
         // ADF register calculations
         private decimal ADF_NFRACVal;       // NFRAC register value
