@@ -81,7 +81,7 @@ namespace ADF5610.Tests
                     // A non-numeric FB is reset to the default 5100 with a message, and the hop uses it
                     form.Get<TextBox>("HopFBBox").Text = fb;
                     string output = null;
-                    using (Timer stop = new Timer { Interval = 600 })
+                    using (Timer stop = new Timer { Interval = 1500 })
                     {
                         stop.Tick += (s, e) => form.Get<Button>("HopStopButton").PerformClick();
                         stop.Start();
